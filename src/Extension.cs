@@ -16,7 +16,10 @@ namespace WebGateTool
 				// that ends in the message box below.
 				var loadedControl =(UserControl) Application.LoadComponent(resourceLocater);
 
-				userControl.Content = loadedControl.Content;
+				var content = loadedControl.Content;
+				// Detach the content first: an element can have only one logical parent.
+				loadedControl.Content = null;
+				userControl.Content = content;
             }
             catch (Exception e)
             {
@@ -35,7 +38,9 @@ namespace WebGateTool
 				var loadedWindow =(Window) Application.LoadComponent(resourceLocater);
 
 
-                userControl.Content = loadedWindow.Content;
+                var content = loadedWindow.Content;
+                loadedWindow.Content = null;
+                userControl.Content = content;
             }
             catch (Exception e)
             {
