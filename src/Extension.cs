@@ -17,7 +17,6 @@ namespace WebGateTool
 				var loadedControl =(UserControl) Application.LoadComponent(resourceLocater);
 
 				var content = loadedControl.Content;
-				// Detach the content first: an element can have only one logical parent.
 				loadedControl.Content = null;
 				userControl.Content = content;
             }
