@@ -29,7 +29,7 @@ namespace WebGateTool
 
         }
 
-        public static void LoadViewFromUri(Window userControl, string baseUri)
+        public static void LoadViewFromUri(Window window, string baseUri)
         {
             try
             {
@@ -39,7 +39,7 @@ namespace WebGateTool
 
                 var content = loadedWindow.Content;
                 loadedWindow.Content = null;
-                userControl.Content = content;
+                window.Content = content;
             }
             catch (Exception e)
             {
